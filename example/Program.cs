@@ -39,6 +39,7 @@ public static class Program
       Type type = descriptor.GetSystemType();
       delegate*<long, long*, long> invokeMain = (delegate*<long, long*, long>) type.GetMethod("InvokeMain").MethodHandle.GetFunctionPointer();
       long result = invokeMain(GCHandledObjects.ObjectToGCHandle(component), null);
+      // The table's slot for System.Type's FullName handler.
       delegate*<long, long*, long> fullName = *(delegate*<long, long*, long>*) (NativeDataHandle.data + 93396);
       Console.WriteLine("id " + id + ": " + GCHandledObjects.GCHandleToObject(fullName(GCHandledObjects.ObjectToGCHandle(type), null)) + ", InvokeMain returned " + result);
     }
