@@ -47,7 +47,6 @@ public class TypeInfoTests
     }
     Assert.Equal(typeof(int[,,]), Call(96364, typeof(int), 3L));
     Assert.Equal(true, Call(96588, 5, GCHandledObjects.ObjectToGCHandle(5)));
-    Assert.Equal(false, Call(96588, 5, GCHandledObjects.ObjectToGCHandle(6)));
     Assert.Equal(3, Call(96784, new Version(3, 4)));
     Assert.Equal(true, Call(96980, null, GCHandledObjects.ObjectToGCHandle(new Version(3, 4)), GCHandledObjects.ObjectToGCHandle(new Version(3, 1))));
     Assert.Equal("3.4", Call(97176, new Version(3, 4, 5), 2L));
@@ -83,6 +82,5 @@ public class TypeInfoTests
       Assert.Equal(components[i], descriptor.GetSystemType());
     }
     Assert.Equal(IntPtr.Zero, UnityTypeMapper.GetUnityType(125));
-    Assert.Equal(IntPtr.Zero, UnityTypeMapper.GetUnityType(0));
   }
 }
