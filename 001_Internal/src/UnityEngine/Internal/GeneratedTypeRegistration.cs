@@ -19,7 +19,7 @@ namespace UnityEngine.Internal
                 case 121: {
                     // Each call allocates a new normal GCHandle, keeping the descriptor alive
                     // until the handle is freed.
-                    return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new global::UnityEngine.Internal.Types.BordType()));
+                    return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new global::UnityEngine.Internal.Types.ScreenAnchorType()));
                 }
                 // Type: J_EasyButtonTemplate
                 case 122: {
@@ -43,7 +43,7 @@ namespace UnityEngine.Internal
 
 namespace UnityEngine.Internal.Types {
     // Type: ScreenAnchor
-    public sealed class BordType
+    public sealed class ScreenAnchorType
     : UnityEngine.Internal.__n0b3ddcca6940037450863792 {
         /// <summary>
         /// Creates the instance through the UIntPtr constructor, passing a zero pointer.
