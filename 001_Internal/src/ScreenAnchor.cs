@@ -31,7 +31,7 @@ public class ScreenAnchor : MonoBehaviour, IUnitySerializable
     if (this.type == 1)
       this.transform.position = this.cam.ScreenToWorldPoint(new Vector3(0.0f, 0.0f, 8f));
     else if (this.type == 2)
-      this.transform.position = this.cam.ScreenToWorldPoint(new Vector3((float) Screen.width, 0.0f, 8f));
+      this.transform.position = this.cam.ScreenToWorldPoint(new Vector3(Screen.width, 0.0f, 8f));
   }
 
   public override void Main()
